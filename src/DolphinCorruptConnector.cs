@@ -15,7 +15,7 @@ using Microsoft.CSharp;
 
 namespace RTCV.DolphinCorrupt
 {
-    public  class DolphinCorruptConnector : IRoutable
+    public class DolphinCorruptConnector : IRoutable
     {
         public object OnMessageReceived(object sender, NetCoreEventArgs e)
         {
