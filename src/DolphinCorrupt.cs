@@ -1,7 +1,7 @@
 namespace RTCV.DolphinCorrupt
 {
     /// <summary>
-    /// Holds no members, so nothing in the shown code depends on it.
+    /// Holds no members.
     /// </summary>
     class DolphinCorrupt
     {
