@@ -19,7 +19,7 @@ namespace RTCV.NetCore
 
 namespace RTCV.NetCore.StaticTools
 {
-    internal class StaticTools
+    class StaticTools
     {
     }
 }
@@ -33,7 +33,7 @@ namespace RTCV.UI
 
 namespace RTCV.Common
 {
-    internal class Common
+    class Common
     {
     }
 }
@@ -47,7 +47,7 @@ namespace RTCV.Vanguard
 
 namespace RTCV.CorruptCore
 {
-    internal class CorruptCore
+    class CorruptCore
     {
     }
 }
